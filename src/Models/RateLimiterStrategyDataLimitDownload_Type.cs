@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+namespace ApiSdk.Models {
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public enum RateLimiterStrategyDataLimitDownload_Type
+    #pragma warning restore CS1591
+    {
+        [EnumMember(Value = "DataLimitDownload")]
+        #pragma warning disable CS1591
+        DataLimitDownload,
+        #pragma warning restore CS1591
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Kiota.Abstractions.Serialization;
+namespace ApiSdk.Models {
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class RateLimiterStrategyStreamRateDownload : IAdditionalDataHolder, IParsable 
+    #pragma warning restore CS1591
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The BytesPerSecond property</summary>
+        public long? BytesPerSecond { get; set; }
+        /// <summary>The Description property</summary>
+        public string Description { get; set; }
+        /// <summary>The Type property</summary>
+        public RateLimiterStrategyStreamRateDownload_Type? Type { get; set; }
+        /// <summary>The WindowDurationInSeconds property</summary>
+        public int? WindowDurationInSeconds { get; set; }
+        /// <summary>
+        /// Instantiates a new RateLimiterStrategyStreamRateDownload and sets the default values.
+        /// </summary>
+        public RateLimiterStrategyStreamRateDownload()
+        {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="RateLimiterStrategyStreamRateDownload"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static RateLimiterStrategyStreamRateDownload CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            if(parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new RateLimiterStrategyStreamRateDownload();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary<string, Action<IParseNode>></returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            return new Dictionary<string, Action<IParseNode>> {
+                {"bytesPerSecond", n => { BytesPerSecond = n.GetLongValue(); } },
+                {"description", n => { Description = n.GetStringValue(); } },
+                {"$type", n => { Type = n.GetEnumValue<RateLimiterStrategyStreamRateDownload_Type>(); } },
+                {"windowDurationInSeconds", n => { WindowDurationInSeconds = n.GetIntValue(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            if(writer == null) throw new ArgumentNullException(nameof(writer));
+            writer.WriteLongValue("bytesPerSecond", BytesPerSecond);
+            writer.WriteStringValue("description", Description);
+            writer.WriteEnumValue<RateLimiterStrategyStreamRateDownload_Type>("$type", Type);
+            writer.WriteIntValue("windowDurationInSeconds", WindowDurationInSeconds);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

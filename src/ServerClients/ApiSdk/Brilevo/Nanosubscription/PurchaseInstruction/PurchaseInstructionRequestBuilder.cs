@@ -1,0 +1,83 @@
+#pragma warning disable CS0618
+using ApiSdk.Models;
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+namespace ApiSdk.Brilevo.Nanosubscription.PurchaseInstruction {
+    /// <summary>
+    /// Builds and executes requests for operations under \brilevo\nanosubscription\purchaseInstruction
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class PurchaseInstructionRequestBuilder : BaseRequestBuilder
+    {
+        /// <summary>
+        /// Instantiates a new PurchaseInstructionRequestBuilder and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">The raw url or the Url template parameters for the request.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public PurchaseInstructionRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/brilevo/nanosubscription/purchaseInstruction", pathParameters) 
+        {
+        }
+        /// <summary>
+        /// Instantiates a new PurchaseInstructionRequestBuilder and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public PurchaseInstructionRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/brilevo/nanosubscription/purchaseInstruction", rawUrl)
+        {
+        }
+        /// <summary>
+        /// POST /brilevo/nanosubscription/purchaseInstruction gets the instruction with which a client buys the route quote it sends
+        /// </summary>
+        /// <returns>A <see cref="global::ApiSdk.Models.PurchaseInstruction"/></returns>
+        /// <param name="body">The request body</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        public async Task<global::ApiSdk.Models.PurchaseInstruction?> PostAsync(global::ApiSdk.Brilevo.Nanosubscription.PurchaseInstruction.PurchaseInstructionPostRequestBody body, Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
+        {
+            if(ReferenceEquals(body, null)) throw new ArgumentNullException(nameof(body));
+            var requestInfo = ToPostRequestInformation(body, requestConfiguration);
+            var errorMapping = new Dictionary<string, global::Microsoft.Kiota.Abstractions.Serialization.ParsableFactory<global::Microsoft.Kiota.Abstractions.Serialization.IParsable>> {
+                {"400", global::ApiSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"500", global::ApiSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+            };
+            return await RequestAdapter.SendAsync<global::ApiSdk.Models.PurchaseInstruction>(requestInfo, global::ApiSdk.Models.PurchaseInstruction.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        /// <summary>
+        /// POST /brilevo/nanosubscription/purchaseInstruction gets the instruction with which a client buys the route quote it sends
+        /// </summary>
+        /// <returns>A RequestInformation</returns>
+        /// <param name="body">The request body</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        public RequestInformation ToPostRequestInformation(global::ApiSdk.Brilevo.Nanosubscription.PurchaseInstruction.PurchaseInstructionPostRequestBody body, Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default)
+        {
+            if(ReferenceEquals(body, null)) throw new ArgumentNullException(nameof(body));
+            var requestInfo = new RequestInformation(Method.POST, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json");
+            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
+            return requestInfo;
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <returns>A <see cref="global::ApiSdk.Brilevo.Nanosubscription.PurchaseInstruction.PurchaseInstructionRequestBuilder"/></returns>
+        /// </summary>
+        public global::ApiSdk.Brilevo.Nanosubscription.PurchaseInstruction.PurchaseInstructionRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::ApiSdk.Brilevo.Nanosubscription.PurchaseInstruction.PurchaseInstructionRequestBuilder(rawUrl, RequestAdapter);
+        }
+        /// <summary>
+        /// POST /brilevo/nanosubscription/purchaseInstruction gets the instruction with which a client buys the route quote it sends
+        /// </summary>
+        [Obsolete("This class is deprecated. Please use the generic RequestConfiguration class generated by the generator.")]
+        [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+        public class PurchaseInstructionRequestBuilderPostRequestConfiguration : RequestConfiguration<DefaultQueryParameters>
+        {
+        }
+    }
+}
+#pragma warning restore CS0618
