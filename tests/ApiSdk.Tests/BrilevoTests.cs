@@ -32,7 +32,8 @@ public class BrilevoTests : IClassFixture<WebApplicationFactory<Program>>
         foreach (var (configured, strategy) in expected.AsArray().Zip(strategies))
         {
             Assert.NotNull(typeof(RateLimiterStrategy).GetProperty("RateLimiterStrategy" + (string)configured!["$type"]!)!.GetValue(strategy));
-            Assert.True(JsonNode.DeepEquals(configured, await AsJson(strategy)), $"{configured.ToJsonString()} != {await AsJson(strategy)}");
+            var written = await AsJson(strategy);
+            Assert.True(JsonNode.DeepEquals(configured, written), $"{configured.ToJsonString()} != {written}");
         }
     }
 
