@@ -7,7 +7,7 @@ using Microsoft.Kiota.Abstractions;
 using System.Collections.Generic;
 namespace ApiSdk.Brilevo {
     /// <summary>
-    /// Builds and executes requests for operations under \apicharge
+    /// Builds and executes requests for operations under \brilevo
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
     public class BrilevoRequestBuilder : BaseRequestBuilder

@@ -5,7 +5,7 @@ using Microsoft.Kiota.Abstractions;
 using System.Collections.Generic;
 namespace ApiSdk.Brilevo.Nanosubscription {
     /// <summary>
-    /// Builds and executes requests for operations under \apicharge\nanosubscription
+    /// Builds and executes requests for operations under \brilevo\nanosubscription
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
     public class NanosubscriptionRequestBuilder : BaseRequestBuilder

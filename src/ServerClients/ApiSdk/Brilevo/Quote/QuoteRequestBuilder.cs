@@ -7,7 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 namespace ApiSdk.Brilevo.Quote {
     /// <summary>
-    /// Builds and executes requests for operations under \apicharge\quote
+    /// Builds and executes requests for operations under \brilevo\quote
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
     public class QuoteRequestBuilder : BaseRequestBuilder

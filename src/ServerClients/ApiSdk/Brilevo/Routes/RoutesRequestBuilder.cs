@@ -9,7 +9,7 @@ using System.Threading;
 using System.Threading.Tasks;
 namespace ApiSdk.Brilevo.Routes {
     /// <summary>
-    /// Builds and executes requests for operations under \apicharge\routes
+    /// Builds and executes requests for operations under \brilevo\routes
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
     public class RoutesRequestBuilder : BaseRequestBuilder

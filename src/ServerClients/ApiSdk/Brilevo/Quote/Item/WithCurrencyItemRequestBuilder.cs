@@ -8,7 +8,7 @@ using System.Threading;
 using System.Threading.Tasks;
 namespace ApiSdk.Brilevo.Quote.Item {
     /// <summary>
-    /// Builds and executes requests for operations under \apicharge\quote\{currency}
+    /// Builds and executes requests for operations under \brilevo\quote\{currency}
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
     public class WithCurrencyItemRequestBuilder : BaseRequestBuilder
